@@ -10,7 +10,7 @@ public class NunitPlaywright : PageTest
     [SetUp]
     public async Task Setup()
     {
-        await Page.GotoAsync("https://automationintesting.online/");
+        await Page.GotoAsync(TestContext.Parameters.Get("SiteUrl", "https://automationintesting.online/"));
     }
 
     [Test]
